@@ -1,0 +1,19 @@
+using Android.Views;
+using Android.Widget;
+using Android.App;
+using Android.Content;
+using Android.Locations;
+
+namespace CyriVan
+{
+    public class TimeZonesObj
+    {
+        public string Name { get; set; }
+        /// <summary>
+        /// Offset in hours; being a double, fractional values like 5.5 fit.
+        /// </summary>
+        public double offset { get; set; }
+    }
+
+    public enum GeoCodeCalcMeasurement { Miles, Kilometers };
+}
