@@ -14,10 +14,8 @@ using Android.Net;
 using System.Linq;
 using Android.Graphics;
 using Android.Graphics.Drawables;
-using Android.Provider;
 using Android.Content.PM;
 using Java.Nio;
-using Android.Media;
 
 
 namespace CyriVan

@@ -8,12 +8,8 @@ using Android.OS;
 using Mapbox.MapboxSdk.Geometry;
 using Java.IO;
 using Android.Graphics;
-using Android.Provider;
-using Android.Media;
 using Android.Locations;
-using System.Json;
 using Android.Widget;
-using Notifications;
 using Mapbox.MapboxSdk.Overlay;
 using Android.Graphics.Drawables;
 
@@ -55,11 +51,4 @@ namespace CyriVan
 	public static List<Marker> fencemarkers = new List<Marker>();
 	public static int EditFenceID = -1;
 	}
-	
-	public class TimeZonesObj
-{
-
-	public string Name{get;set;}
-	public double offset{get;set;}
-}
 }

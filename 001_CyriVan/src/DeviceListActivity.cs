@@ -6,17 +6,14 @@ using Android.Views;
 using Android.Widget;
 using System.Collections.Generic;
 using System.Timers;
-using Android.Hardware;
 using System.IO;
 using System.Net;
 using System.Text;
 using Android.Text;
-using Android.Provider;
 using Android.Database;
 using Android.Net;
 using Android.Util;
 using System.Net.NetworkInformation;
-using Android.Media;
 using System.Globalization;
 
 namespace CyriVan

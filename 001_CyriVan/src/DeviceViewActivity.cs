@@ -17,7 +17,6 @@ using System.Threading;
 using System.Net.Http;
 using System.Timers;
 using System.Collections.Generic;
-using ServiceStack.Text;
 
 #region Taxis
 using System.Data;
@@ -28,7 +27,6 @@ using System.Reflection;
 
 #region Taxis
 #endregion
-using Android.Support.V4.App;
 
 namespace CyriVan 
 {

@@ -7,12 +7,10 @@ using Android.Content.PM;
 using Android.Net;
 using Android.OS;
 using Android.Util;
-using Android.Webkit;
 using Android.Widget;
 using Mapbox.MapboxSdk;
 using Mapbox.MapboxSdk.Overlay;
 using Mapbox.MapboxSdk.Views;
-using Android.Provider;
 using Android.Graphics;
 
 using Mapbox.MapboxSdk.Views;
@@ -105,7 +103,7 @@ namespace CyriVan
             mapView.SetUserLocationEnabled(true);
             try
             {
-                string[] dets = fenceinfo[0].Split(Global.commasplit);
+                string[] dets = fenceinfo[0].Split(CyriVan.commasplit);
                 mapView.SetCenter(new LatLng(double.Parse(dets[0],cultENGb.NumberFormat), double.Parse(dets[1], cultENGb.NumberFormat)));
                 mapView.SetZoom(float.Parse(dets[2], cultENGb.NumberFormat));
             }
@@ -173,12 +171,12 @@ namespace CyriVan
                 int imageResource = 0;
                 try
                 {
-                    imageResource = (int)typeof(Resource.Drawable).GetField(Global.devices[Global.SelectedListID].Icon.ToLower()).GetValue(null);
+                    imageResource = (int)typeof(Resource.Drawable).GetField(CyriVan.devices[CyriVan.SelectedListID].Icon.ToLower()).GetValue(null);
                 }
                 catch { imageResource = (int)typeof(Resource.Drawable).GetField("n9999").GetValue(null); }
                 var drawable = Resources.GetDrawable(imageResource);
 
-                Marker m = new Marker(Global.fulldevices[Global.SelectedListID].Name, "", new LatLng(Global.fulldevices[Global.SelectedListID].Latitude, Global.fulldevices[Global.SelectedListID].Longitude));
+                Marker m = new Marker(CyriVan.fulldevices[CyriVan.SelectedListID].Name, "", new LatLng(CyriVan.fulldevices[CyriVan.SelectedListID].Latitude, CyriVan.fulldevices[CyriVan.SelectedListID].Longitude));
                 Icon ic = new Icon(drawable);
                 ic.SetMarker(m);
                 m.SetIcon(ic);
@@ -206,12 +204,12 @@ namespace CyriVan
         {
             try
             {
-                string fenceid = Global.fences[spinner1.SelectedItemPosition - 1].IDX;
-                string type= Global.fences[spinner1.SelectedItemPosition - 1].type.ToString();
+                string fenceid = CyriVan.fences[spinner1.SelectedItemPosition - 1].IDX;
+                string type= CyriVan.fences[spinner1.SelectedItemPosition - 1].type.ToString();
 
-                new AlertDialog.Builder(this).SetTitle("Delete Fence?").SetIcon(Android.Resource.Drawable.IcDialogAlert).SetMessage("Delete Fence " + Global.fences[spinner1.SelectedItemPosition - 1].Name + "?").SetPositiveButton("OK", (s, ev) =>
+                new AlertDialog.Builder(this).SetTitle("Delete Fence?").SetIcon(Android.Resource.Drawable.IcDialogAlert).SetMessage("Delete Fence " + CyriVan.fences[spinner1.SelectedItemPosition - 1].Name + "?").SetPositiveButton("OK", (s, ev) =>
                 {
-                    DelFence(Global.Account, Global.Password, fenceid,type);
+                    DelFence(CyriVan.Account, CyriVan.Password, fenceid,type);
                 }).SetNegativeButton("Cancel", (s, ev) =>
                 {
                 }).Show();
@@ -286,9 +284,9 @@ namespace CyriVan
         {
             try
             {
-                Global.EditFenceID = spinner1.SelectedItemPosition - 1;
+                CyriVan.EditFenceID = spinner1.SelectedItemPosition - 1;
                 List<string> getfenceinfo = new List<string>();
-                getfenceinfo.Add(Global.EditFenceID.ToString());
+                getfenceinfo.Add(CyriVan.EditFenceID.ToString());
                 saveintent.PutStringArrayListExtra("data", getfenceinfo);
                 StartActivity(saveintent);
             }
@@ -301,7 +299,7 @@ namespace CyriVan
             {
                  if (spinner1.SelectedItemPosition > 0)
                  {
-                     GeofenceObj fence = Global.fences[spinner1.SelectedItemPosition - 1];
+                     GeofenceObj fence = CyriVan.fences[spinner1.SelectedItemPosition - 1];
                      if (fence.type == 0)//circle
                      {
                          mapView.SetCenter(new LatLng(fence.Location[0].Latitude, fence.Location[0].Longitude));
@@ -384,20 +382,20 @@ namespace CyriVan
                 {
                     try
                     {
-                        Task<string> gets = AsyncGetFences(Global.Account, Global.Password);
+                        Task<string> gets = AsyncGetFences(CyriVan.Account, CyriVan.Password);
                         gets.Wait();
                         FenceData = gets.Result;
 
-                        Global.fences.Clear();
+                        CyriVan.fences.Clear();
 
-                        var fencerawdata = FenceData.Split(Global.dollarsplit);
+                        var fencerawdata = FenceData.Split(CyriVan.dollarsplit);
 
                         for (int x = 0; x <= fencerawdata.Length - 1; x++)
                         {
                             try
                             {
 
-                                var onerawfencedata = fencerawdata[x].Split(Global.hashsplit);
+                                var onerawfencedata = fencerawdata[x].Split(CyriVan.hashsplit);
                                 var type = int.Parse(onerawfencedata[0], cultENGb.NumberFormat);
                                 string idx = onerawfencedata[1];
                                 string fencename = onerawfencedata[2];
@@ -408,12 +406,12 @@ namespace CyriVan
                                 string locationdata = onerawfencedata[7];
 
                                 List<LatLng> locations = new List<LatLng>();
-                                var latlols = locationdata.Split(Global.hatsplit);
+                                var latlols = locationdata.Split(CyriVan.hatsplit);
                                 for (int y = 0; y <= latlols.Length - 1; y++)
                                 {
                                     try
                                     {
-                                        var latlon = latlols[y].Split(Global.commasplit);
+                                        var latlon = latlols[y].Split(CyriVan.commasplit);
                                         double lat = double.Parse(latlon[0], cultENGb.NumberFormat);
                                         double lon = double.Parse(latlon[1], cultENGb.NumberFormat);
 
@@ -423,7 +421,7 @@ namespace CyriVan
 
                                 }
 
-                                Global.fences.Add(new GeofenceObj() { type = type, IDX = idx, Name = fencename, inout = inout, size = size, alertto = alertto, appliesto = appliesto, Location = locations });
+                                CyriVan.fences.Add(new GeofenceObj() { type = type, IDX = idx, Name = fencename, inout = inout, size = size, alertto = alertto, appliesto = appliesto, Location = locations });
                             }
                             catch (System.Exception) { }
                         }
@@ -493,7 +491,7 @@ namespace CyriVan
         }
         void circle_Click(object sender, EventArgs e)
         {
-            Global.fencemarkers.Clear();
+            CyriVan.fencemarkers.Clear();
             fencelatlns.Clear();
             mapView.Clear();
 
@@ -534,7 +532,7 @@ namespace CyriVan
             this.CancelNew.Visibility = Android.Views.ViewStates.Visible;
             addnew = true;
 
-            Global.EditFenceID = -1;
+            CyriVan.EditFenceID = -1;
 
             DrawCurrentIcon();
         }
@@ -589,16 +587,16 @@ namespace CyriVan
             try
             {
                 mapView.Clear();
-                for (int x = 0; x <= Global.fences.Count - 1; x++)
+                for (int x = 0; x <= CyriVan.fences.Count - 1; x++)
                 {
                     try
                     {
-                        if (Global.fences[x].type == 0)//circle
+                        if (CyriVan.fences[x].type == 0)//circle
                         {
                             try
                             {
                                 var overlay = new PathOverlay();
-                                List<LatLng> otherones = DrawACircle(Global.fences[x].Location[0], Global.fences[x].size);
+                                List<LatLng> otherones = DrawACircle(CyriVan.fences[x].Location[0], CyriVan.fences[x].size);
                                 for (int y = 0; y <= otherones.Count - 1; y++)
                                 {
                                     try
@@ -610,7 +608,7 @@ namespace CyriVan
                                 int imageResource = (int)typeof(Resource.Drawable).GetField("polygonpoint").GetValue(null);
                                 var drawable = Resources.GetDrawable(imageResource);
 
-                                Marker m = new Marker(Global.fences[x].Name, "", new LatLng(Global.fences[x].Location[0].Latitude, Global.fences[x].Location[0].Longitude));
+                                Marker m = new Marker(CyriVan.fences[x].Name, "", new LatLng(CyriVan.fences[x].Location[0].Latitude, CyriVan.fences[x].Location[0].Longitude));
                                 Icon ic = new Icon(drawable);
                                 ic.SetMarker(m);
                                 m.SetIcon(ic);
@@ -622,25 +620,25 @@ namespace CyriVan
                             catch { }
                         }
 
-                        if (Global.fences[x].type == 1)//poly
+                        if (CyriVan.fences[x].type == 1)//poly
                         {
                             try
                             {
                                 var overlay = new PathOverlay();
-                                for (int y = 0; y <= Global.fences[x].Location.Count - 1; y++)//add points
+                                for (int y = 0; y <= CyriVan.fences[x].Location.Count - 1; y++)//add points
                                 {
                                     try
                                     {
-                                        overlay.AddPoint(Global.fences[x].Location[y]);
-                                        if (y == Global.fences[x].Location.Count - 1)
+                                        overlay.AddPoint(CyriVan.fences[x].Location[y]);
+                                        if (y == CyriVan.fences[x].Location.Count - 1)
                                         {
-                                            overlay.AddPoint(Global.fences[x].Location[0]);
+                                            overlay.AddPoint(CyriVan.fences[x].Location[0]);
                                         }
 
                                         int imageResource = (int)typeof(Resource.Drawable).GetField("polygonpoint").GetValue(null);
                                         var drawable = Resources.GetDrawable(imageResource);
 
-                                        Marker m = new Marker(Global.fences[x].Name + " pt " + y, "", new LatLng(Global.fences[x].Location[y].Latitude, Global.fences[x].Location[y].Longitude));
+                                        Marker m = new Marker(CyriVan.fences[x].Name + " pt " + y, "", new LatLng(CyriVan.fences[x].Location[y].Latitude, CyriVan.fences[x].Location[y].Longitude));
                                         Icon ic = new Icon(drawable);
                                         ic.SetMarker(m);
                                         m.SetIcon(ic);
@@ -664,7 +662,7 @@ namespace CyriVan
                 cityAdapter.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
 
                 cityAdapter.Add("Select Fence");
-                foreach (GeofenceObj fence in Global.fences)
+                foreach (GeofenceObj fence in CyriVan.fences)
                 {
                     try
                     {
@@ -737,7 +735,7 @@ namespace CyriVan
             base.OnResume();
             try
             {
-                Global.EditFenceID = -1;
+                CyriVan.EditFenceID = -1;
                 DownLoadFences();
                 SetupScreenViewFences();
                 Reset();

@@ -38,31 +38,31 @@ namespace CyriVan
 			inoputout = FindViewById<CheckBox> (Resource.Id.cbOUT);
 			data = (Intent.Extras.GetStringArrayList("data") != null) ? Intent.Extras.GetStringArrayList("data") : new string[0];
 
-			if (MainActivity.EditFenceID != -1) {
+			if (CyriVan.EditFenceID != -1) {
 
-				fencename.Text = MainActivity.fences [MainActivity.EditFenceID].Name;
-				string[] contacts = MainActivity.fences [MainActivity.EditFenceID].alertto.Split (MainActivity.slashsplit);
+				fencename.Text = CyriVan.fences [CyriVan.EditFenceID].Name;
+				string[] contacts = CyriVan.fences [CyriVan.EditFenceID].alertto.Split (MainActivity.slashsplit);
 				contact1.Text = contacts [0];
 				contact2.Text = contacts [1];
 				contact3.Text = contacts [2];
 
 
-				if (MainActivity.fences [MainActivity.EditFenceID].inout == -1) {
+				if (CyriVan.fences [CyriVan.EditFenceID].inout == -1) {
 					inoutin.Checked = false;
 					inoputout.Checked = false;
 
 				}
-				if (MainActivity.fences [MainActivity.EditFenceID].inout == 0) {
+				if (CyriVan.fences [CyriVan.EditFenceID].inout == 0) {
 					inoutin.Checked = false;
 					inoputout.Checked = true;
 
 				}
-				if (MainActivity.fences [MainActivity.EditFenceID].inout == 1) {
+				if (CyriVan.fences [CyriVan.EditFenceID].inout == 1) {
 					inoutin.Checked = true;
 					inoputout.Checked = false;
 
 				}
-				if (MainActivity.fences [MainActivity.EditFenceID].inout == 2) {
+				if (CyriVan.fences [CyriVan.EditFenceID].inout == 2) {
 					inoutin.Checked = true;
 					inoputout.Checked = true;
 
@@ -114,7 +114,7 @@ namespace CyriVan
 					if (inoutin.Checked && !inoputout.Checked) {
 						inout = 1;
 					}					
-					if (MainActivity.EditFenceID == -1) {
+					if (CyriVan.EditFenceID == -1) {
 					
 						if (data.Count == 0) {
 
@@ -126,7 +126,7 @@ namespace CyriVan
 
 							string[] items = data [0].Split (MainActivity.hatsplit);
 
-							string fulluri = @"http://www.trackerportal.example/ObleviaAPI/GOTEKAPI.ASPX?action=AddFence&acct=" + Uri.EscapeDataString (MainActivity.Account) + "&pass=" + Uri.EscapeDataString (MainActivity.Password) + "&name=" + Uri.EscapeDataString (fencename.Text) + "&type=0&size=" + items [2] + "&" + "alertto=" + AlertToParameter () + "&validfor=ALL&inout=" + inout + "&latlon=" + items [0] + "," + items [1];
+							string fulluri = @"http://www.trackerportal.example/ObleviaAPI/GOTEKAPI.ASPX?action=AddFence&acct=" + Uri.EscapeDataString (CyriVan.Account) + "&pass=" + Uri.EscapeDataString (CyriVan.Password) + "&name=" + Uri.EscapeDataString (fencename.Text) + "&type=0&size=" + items [2] + "&" + "alertto=" + AlertToParameter () + "&validfor=ALL&inout=" + inout + "&latlon=" + items [0] + "," + items [1];
 
 							SaveFence (fulluri);
 
@@ -137,13 +137,13 @@ namespace CyriVan
 								devicesdata += data [runner] + "*";
 							}
 
-							string fulluri = @"http://www.trackerportal.example/ObleviaAPI/GOTEKAPI.ASPX?action=AddFence&acct=" + Uri.EscapeDataString (MainActivity.Account) + "&pass=" + Uri.EscapeDataString (MainActivity.Password) + "&name=" + Uri.EscapeDataString (fencename.Text) + "&type=1&size=0&" + "alertto=" + AlertToParameter () + "&validfor=ALL&inout=" + inout + "&latlon=" + devicesdata;
+							string fulluri = @"http://www.trackerportal.example/ObleviaAPI/GOTEKAPI.ASPX?action=AddFence&acct=" + Uri.EscapeDataString (CyriVan.Account) + "&pass=" + Uri.EscapeDataString (CyriVan.Password) + "&name=" + Uri.EscapeDataString (fencename.Text) + "&type=1&size=0&" + "alertto=" + AlertToParameter () + "&validfor=ALL&inout=" + inout + "&latlon=" + devicesdata;
 							SaveFence (fulluri);
 						}
 					} else {
 
 
-						string fulluri = @"http://www.trackerportal.example/ObleviaAPI/GOTEKAPI.ASPX?action=UpdFence&acct=" + Uri.EscapeDataString (MainActivity.Account) + "&pass=" + Uri.EscapeDataString (MainActivity.Password) + "&IDX=" + MainActivity.fences [MainActivity.EditFenceID].IDX + "&type=" + MainActivity.fences [MainActivity.EditFenceID].type + "&" + "alertto=" + AlertToParameter () + "&validfor=ALL&inout=" + inout;
+						string fulluri = @"http://www.trackerportal.example/ObleviaAPI/GOTEKAPI.ASPX?action=UpdFence&acct=" + Uri.EscapeDataString (CyriVan.Account) + "&pass=" + Uri.EscapeDataString (CyriVan.Password) + "&IDX=" + CyriVan.fences [CyriVan.EditFenceID].IDX + "&type=" + CyriVan.fences [CyriVan.EditFenceID].type + "&" + "alertto=" + AlertToParameter () + "&validfor=ALL&inout=" + inout;
 
 
 

@@ -16,4 +16,12 @@ namespace CyriVan
     }
 
     public enum GeoCodeCalcMeasurement { Miles, Kilometers };
+
+    public static class GeoCodeCalc
+    {
+        public static double ToRadian(double val)
+        {
+            return val * (System.Math.PI / 180);
+        }
+    }
 }

@@ -14,7 +14,6 @@ using Mapbox.MapboxSdk.Overlay;
 using Mapbox.MapboxSdk.Geometry;
 using Mapbox.MapboxSdk.TileProvider;
 using Mapbox.MapboxSdk.TileProvider.Tilesource;
-using Mapbox.MapboxSdk.ThirdParty.Geocoder;
 using Mapbox.MapboxSdk.Views;
 using Android.Graphics;
 
@@ -116,7 +115,7 @@ namespace CyriVan
 			list = FindViewById<ListView> (Resource.Id.historylist);
 
 
-			dla = new HistoryListAdapter (this, MainActivity.histdata);
+			dla = new HistoryListAdapter (this, CyriVan.histdata);
 
 
 			MapSwitch = FindViewById<ImageView> (Resource.Id.mapType);
@@ -208,20 +207,20 @@ namespace CyriVan
 		public void Organise(bool starttop)
 		{
 
-			MainActivity.histdata.Clear ();
+			CyriVan.histdata.Clear ();
 
-			for (int runner = 0; runner <= MainActivity.histdatamain.Count-1; runner++) {
+			for (int runner = 0; runner <= CyriVan.histdatamain.Count-1; runner++) {
 				if (!starttop) {
 
 
-					MainActivity.histdata.Add (MainActivity.histdatamain [runner]);
+					CyriVan.histdata.Add (CyriVan.histdatamain [runner]);
 
 				} else {
 
-					if (MainActivity.histdatamain [runner].status == "SLEEP" || MainActivity.histdatamain [runner].status == "WAKE") {
+					if (CyriVan.histdatamain [runner].status == "SLEEP" || CyriVan.histdatamain [runner].status == "WAKE") {
 
 
-						MainActivity.histdata.Add (MainActivity.histdatamain [runner]);
+						CyriVan.histdata.Add (CyriVan.histdatamain [runner]);
 					}
 
 				}
@@ -230,25 +229,25 @@ namespace CyriVan
 
 
 
-			MainActivity.historymapmarkers.Clear ();
+			CyriVan.historymapmarkers.Clear ();
 
 
 
 
-			for (int runner = 0; runner <= MainActivity.histdata.Count - 1; runner++) {
+			for (int runner = 0; runner <= CyriVan.histdata.Count - 1; runner++) {
 				try {
 
 
 
-					int p = (int)typeof(Resource.Drawable).GetField(MainActivity.histdata[runner].StatusIcon).GetValue(null);
+					int p = (int)typeof(Resource.Drawable).GetField(CyriVan.histdata[runner].StatusIcon).GetValue(null);
 
-					Marker marker = new Marker(MainActivity.histdata[runner].StatusDesc, "", new LatLng(MainActivity.histdata[runner].Latitude,MainActivity.histdata[runner].Longitude));
+					Marker marker = new Marker(CyriVan.histdata[runner].StatusDesc, "", new LatLng(CyriVan.histdata[runner].Latitude,CyriVan.histdata[runner].Longitude));
 
 					Icon icon = new Icon(Resources.GetDrawable(p));
 					icon.SetMarker(marker);
 					marker.SetIcon(icon);
 					mapView.AddMarker(marker);
-					MainActivity.historymapmarkers.Add (marker);
+					CyriVan.historymapmarkers.Add (marker);
 
 
 				} catch {
@@ -316,7 +315,7 @@ namespace CyriVan
 
 
 
-					Task<string> tsk = AsyncGetData (MainActivity.Account, MainActivity.Password, MainActivity.devices [MainActivity.SelectedListID].DBID, selectedate.ToString ("yyyyMMdd"));
+					Task<string> tsk = AsyncGetData (CyriVan.Account, CyriVan.Password, CyriVan.devices [CyriVan.SelectedListID].DBID, selectedate.ToString ("yyyyMMdd"));
 
 					tsk.Wait ();
 
@@ -520,8 +519,8 @@ namespace CyriVan
 
             
             
-			MainActivity.histdata.Clear ();
-			MainActivity.histdatamain.Clear ();
+			CyriVan.histdata.Clear ();
+			CyriVan.histdatamain.Clear ();
 			try {
 				string[] repdata = Data.Split (pipesplit);
 
@@ -589,7 +588,7 @@ namespace CyriVan
 								StatusDesc = "Power Up";
 							}
 
-							MainActivity.histdatamain.Add(new HistoryData
+							CyriVan.histdatamain.Add(new HistoryData
                                                  {
                                                      Distance = distance,
                                                      StatusIcon = Weblink,
@@ -640,21 +639,21 @@ namespace CyriVan
             
 			mapView.Clear ();
 
-			for (int runner = 0; runner <= MainActivity.historymapmarkers.Count - 1; runner++) {
+			for (int runner = 0; runner <= CyriVan.historymapmarkers.Count - 1; runner++) {
 				try {
 
-					mapView.AddMarker (MainActivity.historymapmarkers [runner]);
+					mapView.AddMarker (CyriVan.historymapmarkers [runner]);
 
 					if (MinLat == 999 && MinLon == 999 && MaxLat == 999 && MaxLon == 999) {
-						MinLat = MainActivity.historymapmarkers [runner].Position.Latitude;
-						MaxLat = MainActivity.historymapmarkers [runner].Position.Latitude;
-						MinLon = MainActivity.historymapmarkers [runner].Position.Longitude;
-						MaxLon = MainActivity.historymapmarkers [runner].Position.Longitude;
+						MinLat = CyriVan.historymapmarkers [runner].Position.Latitude;
+						MaxLat = CyriVan.historymapmarkers [runner].Position.Latitude;
+						MinLon = CyriVan.historymapmarkers [runner].Position.Longitude;
+						MaxLon = CyriVan.historymapmarkers [runner].Position.Longitude;
 
 					}
 
-					double locurlat = MainActivity.historymapmarkers [runner].Position.Latitude;
-					double locurlon = MainActivity.historymapmarkers [runner].Position.Longitude;
+					double locurlat = CyriVan.historymapmarkers [runner].Position.Latitude;
+					double locurlon = CyriVan.historymapmarkers [runner].Position.Longitude;
 					if (locurlat > MinLat) {
 						MinLat = locurlat;
 					}

@@ -10,10 +10,9 @@ using Mapbox.MapboxSdk.Api;
 using Mapbox.MapboxSdk.Overlay;
 using Mapbox.MapboxSdk.TileProvider;
 using Mapbox.MapboxSdk.TileProvider.Tilesource;
-using Mapbox.MapboxSdk.Views.Safecanvas;
+using Mapbox.MapboxSdk.Views.SafeCanvas;
 namespace Mapbox.MapboxSdk.Views {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.mapboxsdk.views']/class[@name='MapView']"
-    [global::Android.Runtime.Register ("com/mapbox/mapboxsdk/views/MapView", DoNotGenerateAcw=true)]
     public partial class MapView : global::Android.Views.ViewGroup, global::Mapbox.MapboxSdk.Overlay.IMapEventsReceiver {
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.mapboxsdk.views']/class[@name='MapView']/method[@name='addMarker' and count(parameter)=1 and parameter[1][@type='com.mapbox.mapboxsdk.overlay.Marker']]"

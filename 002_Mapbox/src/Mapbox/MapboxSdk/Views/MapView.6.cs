@@ -9,7 +9,6 @@ using Mapbox.MapboxSdk.Overlay;
 namespace Mapbox.MapboxSdk.Views
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.mapboxsdk.views']/class[@name='MapView']"
-	[global::Android.Runtime.Register ("com/mapbox/mapboxsdk/views/MapView", DoNotGenerateAcw=true)]
 	public partial class MapView : global::Android.Views.ViewGroup, global::Mapbox.MapboxSdk.Overlay.IMapEventsReceiver {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.mapboxsdk.views']/class[@name='MapView']/method[@name='setUseSafeCanvas' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[global::Android.Runtime.Register ("setUseSafeCanvas", "(Z)V", "GetSetUseSafeCanvas_ZHandler")]

@@ -90,11 +90,6 @@ namespace Mapbox.MapboxSdk.Views.Util
 		}
 	}
 
-	/// <summary>
-	/// Receives the loaded tile and returns the drawable to hand back to Java.
-	/// </summary>
-	public delegate UK.CO.Senab.Bitmapcache.CacheableBitmapDrawable TileLoadedHandler (UK.CO.Senab.Bitmapcache.CacheableBitmapDrawable pDrawable);
-
 	[Register ("mono/com/mapbox/mapboxsdk/views/util/TileLoadedListenerImplementor")]
 	internal sealed class ITileLoadedListenerImplementor : Java.Lang.Object, ITileLoadedListener
 	{

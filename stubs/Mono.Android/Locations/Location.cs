@@ -1,0 +1,12 @@
+// Stand-in for android.location.Location as a parameter/result type of the map binding.
+using System;
+using Android.Runtime;
+
+namespace Android.Locations
+{
+	[Register ("android/location/Location", DoNotGenerateAcw = true)]
+	public partial class Location : Java.Lang.Object
+	{
+		protected Location (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

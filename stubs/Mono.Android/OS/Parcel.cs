@@ -1,0 +1,12 @@
+// Stand-in for android.os.Parcel as a parameter type of the map binding's parcelable classes.
+using System;
+using Android.Runtime;
+
+namespace Android.OS
+{
+	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
+	public partial class Parcel : Java.Lang.Object
+	{
+		protected Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

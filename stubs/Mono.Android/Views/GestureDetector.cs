@@ -1,0 +1,18 @@
+// Stand-in for android.view.GestureDetector (its listener base is the base of a binding class).
+using System;
+using Android.Runtime;
+
+namespace Android.Views
+{
+	[Register ("android/view/GestureDetector", DoNotGenerateAcw = true)]
+	public partial class GestureDetector : Java.Lang.Object
+	{
+		protected GestureDetector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("android/view/GestureDetector$SimpleOnGestureListener", DoNotGenerateAcw = true)]
+		public partial class SimpleOnGestureListener : Java.Lang.Object
+		{
+			protected SimpleOnGestureListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		}
+	}
+}

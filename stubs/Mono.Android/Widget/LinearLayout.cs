@@ -1,0 +1,17 @@
+// Stand-in for android.widget.LinearLayout (its views are not measured or placed).
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+
+namespace Android.Widget
+{
+	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
+	public partial class LinearLayout : ViewGroup
+	{
+		public LinearLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
+
+		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
