@@ -22,7 +22,8 @@ namespace Android.App
 		/// <summary>The dialogs on screen over this activity, the last one on top.</summary>
 		internal readonly List<Dialog> Windows = new List<Dialog> ();
 		internal View Content { get; private set; }
-		internal bool Finished;
+		/// <summary>The run of the app it belongs to (see Host.Process).</summary>
+		internal readonly int Process = Host.Process;
 
 		public Activity () { }
 
@@ -65,9 +66,14 @@ namespace Android.App
 			return Content?.FindViewById<T> (id);
 		}
 
-		/// <summary>Runs the action now when called on the main thread, else queues it there.</summary>
+		/// <summary>
+		/// Runs the action now when called on the main thread, else queues it there (not at all
+		/// for an activity of an earlier run of the app).
+		/// </summary>
 		public void RunOnUiThread (Action action)
 		{
+			if (Process != Host.Process)
+				return;
 			if (Host.IsUiThread)
 				action ();
 			else

@@ -20,12 +20,20 @@ namespace Android.App
 	internal static class Host
 	{
 		static readonly BlockingCollection<Action> queue = new BlockingCollection<Action> ();
+		static readonly object logLock = new object ();
 		static Thread uiThread;
 		static int pending;
 		static long lastBusy;
 
 		/// <summary>The back stack; the last one is on screen. Touched on the UI thread only.</summary>
 		internal static readonly List<Activity> Stack = new List<Activity> ();
+
+		/// <summary>
+		/// The run of the app ("process") that is current; a new launch starts a new one. What the
+		/// activities of an earlier run still post (their timers and threads live on in this
+		/// process) is dropped, as that process would be gone.
+		/// </summary>
+		internal static int Process { get; private set; }
 
 		internal static Assembly App { get; private set; }
 		internal static string DataDir { get; private set; }
@@ -57,8 +65,6 @@ namespace Android.App
 						work ();
 				} catch (Exception e) {
 					Crash = e;
-					foreach (var a in Stack)
-						a.Finished = true;
 					Stack.Clear ();
 				} finally {
 					Interlocked.Exchange (ref lastBusy, Stopwatch.GetTimestamp ());
@@ -145,7 +151,6 @@ namespace Android.App
 				if (i < 0)
 					return;
 				Stack.RemoveAt (i);
-				activity.Finished = true;
 				if (i == Stack.Count && Stack.Count > 0)
 					Stack [^1].PerformResume ();
 			});
@@ -154,9 +159,8 @@ namespace Android.App
 		/// <summary>Starts the app's launcher activity, with an intent that has no extras.</summary>
 		internal static void Launch (Type launcher)
 		{
+			Process++;
 			Post (() => {
-				foreach (var a in Stack)
-					a.Finished = true;
 				Stack.Clear ();
 				Launch (new Intent (null, launcher));
 			});
@@ -167,7 +171,7 @@ namespace Android.App
 		{
 			if (DataDir == null)
 				return;
-			lock (queue)
+			lock (logLock)
 				File.AppendAllText (Path.Combine (DataDir, "logcat.txt"), line + Environment.NewLine);
 		}
 	}

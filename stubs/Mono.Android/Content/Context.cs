@@ -18,6 +18,8 @@ namespace Android.Content
 		/// <summary>Callable from any thread: the activity starts on the main thread.</summary>
 		public void StartActivity (Intent intent)
 		{
+			if (this is Android.App.Activity activity && activity.Process != Android.App.Host.Process)
+				return;
 			Android.App.Host.StartActivity (intent);
 		}
 
