@@ -137,6 +137,10 @@ namespace CyriVan
                     {
                         fencelatlns.Clear();//single location allowed in circular
                     }
+                    if (e.Event.Action == Android.Views.MotionEventActions.Up)
+                    {
+                        fencelatlns.Add(new NewFenceObj() { latlong = (LatLng)mapView.Projection.FromPixels(e.Event.GetX(), e.Event.GetY()) });
+                    }
 
                     DrawNewFence();
 
@@ -176,7 +180,7 @@ namespace CyriVan
                 catch { imageResource = (int)typeof(Resource.Drawable).GetField("n9999").GetValue(null); }
                 var drawable = Resources.GetDrawable(imageResource);
 
-                Marker m = new Marker(CyriVan.fulldevices[CyriVan.SelectedListID].Name, "", new LatLng(CyriVan.fulldevices[CyriVan.SelectedListID].Latitude, CyriVan.fulldevices[CyriVan.SelectedListID].Longitude));
+                Marker m = new Marker(CyriVan.devices[CyriVan.SelectedListID].Name, "", new LatLng(CyriVan.devices[CyriVan.SelectedListID].Latitude, CyriVan.devices[CyriVan.SelectedListID].Longitude));
                 Icon ic = new Icon(drawable);
                 ic.SetMarker(m);
                 m.SetIcon(ic);
@@ -469,7 +473,7 @@ namespace CyriVan
                 {
                     if (circular == true)
                     {
-                        newfenceinfo.Add(fencelatlns[x].latlong.Latitude + "^" + fencelatlns[x].latlong.Longitude + "^" + "0.1");
+                        newfenceinfo.Add(fencelatlns[x].latlong.Latitude + "^" + fencelatlns[x].latlong.Longitude + "^" + FenceSize);
                     }
                     else
                     {
@@ -553,6 +557,7 @@ namespace CyriVan
         public void SetupScreenViewFences()
         {
             this.spinner1.Visibility = Android.Views.ViewStates.Visible;
+            this.circle.Visibility = this.polygon.Visibility = Android.Views.ViewStates.Visible;
                 this.seekbar.Visibility = Android.Views.ViewStates.Gone;
             this.save.Visibility = Android.Views.ViewStates.Gone;
             this.editcontacts.Visibility = Android.Views.ViewStates.Visible;
@@ -587,76 +592,7 @@ namespace CyriVan
             try
             {
                 mapView.Clear();
-                for (int x = 0; x <= CyriVan.fences.Count - 1; x++)
-                {
-                    try
-                    {
-                        if (CyriVan.fences[x].type == 0)//circle
-                        {
-                            try
-                            {
-                                var overlay = new PathOverlay();
-                                List<LatLng> otherones = DrawACircle(CyriVan.fences[x].Location[0], CyriVan.fences[x].size);
-                                for (int y = 0; y <= otherones.Count - 1; y++)
-                                {
-                                    try
-                                    {
-                                        overlay.AddPoint(otherones[y]);
-                                    }
-                                    catch { }
-                                }
-                                int imageResource = (int)typeof(Resource.Drawable).GetField("polygonpoint").GetValue(null);
-                                var drawable = Resources.GetDrawable(imageResource);
-
-                                Marker m = new Marker(CyriVan.fences[x].Name, "", new LatLng(CyriVan.fences[x].Location[0].Latitude, CyriVan.fences[x].Location[0].Longitude));
-                                Icon ic = new Icon(drawable);
-                                ic.SetMarker(m);
-                                m.SetIcon(ic);
-                                mapView.AddMarker(m);
-
-
-                                mapView.AddOverlay(overlay);
-                            }
-                            catch { }
-                        }
-
-                        if (CyriVan.fences[x].type == 1)//poly
-                        {
-                            try
-                            {
-                                var overlay = new PathOverlay();
-                                for (int y = 0; y <= CyriVan.fences[x].Location.Count - 1; y++)//add points
-                                {
-                                    try
-                                    {
-                                        overlay.AddPoint(CyriVan.fences[x].Location[y]);
-                                        if (y == CyriVan.fences[x].Location.Count - 1)
-                                        {
-                                            overlay.AddPoint(CyriVan.fences[x].Location[0]);
-                                        }
-
-                                        int imageResource = (int)typeof(Resource.Drawable).GetField("polygonpoint").GetValue(null);
-                                        var drawable = Resources.GetDrawable(imageResource);
-
-                                        Marker m = new Marker(CyriVan.fences[x].Name + " pt " + y, "", new LatLng(CyriVan.fences[x].Location[y].Latitude, CyriVan.fences[x].Location[y].Longitude));
-                                        Icon ic = new Icon(drawable);
-                                        ic.SetMarker(m);
-                                        m.SetIcon(ic);
-                                        mapView.AddMarker(m);
-                                    }
-                                    catch { }
-                                }
-
-
-                                mapView.AddOverlay(overlay);
-                            }
-                            catch { }
-                        }
-                    }
-                    catch { }
-                }
-
-
+                DrawFences(CyriVan.fences);
 
                 cityAdapter = new ArrayAdapter(this, Android.Resource.Layout.SimpleSpinnerItem);
                 cityAdapter.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
@@ -694,11 +630,83 @@ namespace CyriVan
 
             DrawCurrentIcon();
         }
+        public void DrawFences(List<GeofenceObj> fences)
+        {
+            for (int x = 0; x <= fences.Count - 1; x++)
+            {
+                try
+                {
+                    if (fences[x].type == 0)//circle
+                    {
+                        try
+                        {
+                            var overlay = new PathOverlay();
+                            List<LatLng> otherones = DrawACircle(fences[x].Location[0], fences[x].size);
+                            for (int y = 0; y <= otherones.Count - 1; y++)
+                            {
+                                try
+                                {
+                                    overlay.AddPoint(otherones[y]);
+                                }
+                                catch { }
+                            }
+                            int imageResource = (int)typeof(Resource.Drawable).GetField("polygonpoint").GetValue(null);
+                            var drawable = Resources.GetDrawable(imageResource);
+
+                            Marker m = new Marker(fences[x].Name, "", new LatLng(fences[x].Location[0].Latitude, fences[x].Location[0].Longitude));
+                            Icon ic = new Icon(drawable);
+                            ic.SetMarker(m);
+                            m.SetIcon(ic);
+                            mapView.AddMarker(m);
+
+
+                            mapView.AddOverlay(overlay);
+                        }
+                        catch { }
+                    }
+
+                    if (fences[x].type == 1)//poly
+                    {
+                        try
+                        {
+                            var overlay = new PathOverlay();
+                            for (int y = 0; y <= fences[x].Location.Count - 1; y++)//add points
+                            {
+                                try
+                                {
+                                    overlay.AddPoint(fences[x].Location[y]);
+                                    if (y == fences[x].Location.Count - 1)
+                                    {
+                                        overlay.AddPoint(fences[x].Location[0]);
+                                    }
+
+                                    int imageResource = (int)typeof(Resource.Drawable).GetField("polygonpoint").GetValue(null);
+                                    var drawable = Resources.GetDrawable(imageResource);
+
+                                    Marker m = new Marker(fences[x].Name + " pt " + y, "", new LatLng(fences[x].Location[y].Latitude, fences[x].Location[y].Longitude));
+                                    Icon ic = new Icon(drawable);
+                                    ic.SetMarker(m);
+                                    m.SetIcon(ic);
+                                    mapView.AddMarker(m);
+                                }
+                                catch { }
+                            }
+
+
+                            mapView.AddOverlay(overlay);
+                        }
+                        catch { }
+                    }
+                }
+                catch { }
+            }
+        }
         public void DrawNewFence()
         {
             try
             {
                 mapView.Clear();
+                DrawFences(new List<GeofenceObj>() { new GeofenceObj() { type = circular ? 0 : 1, Name = "New Fence", size = FenceSize, Location = fencelatlns.ConvertAll(f => f.latlong) } });
             }
             catch { }
 

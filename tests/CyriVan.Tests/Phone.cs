@@ -45,8 +45,8 @@ namespace CyriVan.Tests
 			return Screen;
 		}
 
-		/// <summary>Logs in with the shipped account and waits for the device list.</summary>
-		public string LogIn () => Do ("type TxtAccount demo", "type TxtPassword van123", "click ButtonLogin");
+		/// <summary>Logs in with the shipped account (the password field shows on PWDREQ) and waits for the device list.</summary>
+		public string LogIn () => Do ("type TxtAccount demo", "click ButtonLogin", "type TxtPassword van123", "click ButtonLogin");
 
 		/// <summary>What the portal now answers, for checking what it received.</summary>
 		public string Ask (string query) => new HttpClient ().GetStringAsync (Url + "/ObleviaAPI/GOTEKAPI.ASPX?" + query).Result;
