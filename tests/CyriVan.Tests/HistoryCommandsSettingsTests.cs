@@ -49,18 +49,18 @@ namespace CyriVan.Tests
 		}
 
 		[Fact]
-		public void SettingsShowTheDeviceRecordAndSaveTheirCheckPairs ()
+		public void SettingsShowTheDeviceRecordAndSaveTheirCheckBoxes ()
 		{
 			using var app = Open (2, "menu5");
 			foreach (var line in new [] { "#devname \"Dog Collar\"", "#datemm \"MM/DD/YYYY\" [x]", "#distkm \"Kilometers\" [x]",
 				"selected 1: French", "#lowbattnum \"30\"", "#contact1 \"walker@example.com\"", "#contact1fe \"Fence\" [x]" })
 				Assert.Contains (line, app.Screen);
-			var pairs = app.Do ("check datedd on", "check distkm off");
+			var pairs = app.Do ("check datedd on", "check distkm off", "check checkBox4dst on");
 			Assert.Contains ("#datemm \"MM/DD/YYYY\" [ ]", pairs);
 			Assert.Contains ("#distmi \"Miles\" [x]", pairs);
 			Assert.Contains ("dialog \"Sucess\": Device Updated", app.Do ("click savebtn"));
 			var record = Record (app, "1003");
-			Assert.Equal (new [] { "EUROPE", "MILES" }, new [] { record [16], record [17] });
+			Assert.Equal (new [] { "EUROPE", "MILES", "1" }, new [] { record [16], record [17], record [21] });
 		}
 	}
 }

@@ -11,13 +11,6 @@ namespace CyriVan.Tests
 {
 	public class LoginListViewTests
 	{
-		// A log-in as a person does it: the account, then the password the app asks for.
-		static string LogIn (App app)
-		{
-			app.Do ("type TxtAccount demo", "click ButtonLogin");
-			return app.Do ("type TxtPassword van123", "click ButtonLogin");
-		}
-
 		// Commands on a phone of its own (one that keeps its data in a folder the test names).
 		static string Run (Device.Phone phone, params string[] commands)
 		{
@@ -94,7 +87,7 @@ namespace CyriVan.Tests
 		public void DeviceListFiltersOpensADeviceAndLogsOutOnBack ()
 		{
 			using var app = new App ();
-			Assert.Contains ("row 3: [n9999] | Trailer |", LogIn (app));
+			Assert.Contains ("row 3: [n9999] | Trailer |", app.LogIn ());
 			var screen = app.Do ("type editText1 Trailer");
 			Assert.Contains ("row 0: [n9999] | Trailer |", screen);
 			Assert.DoesNotContain ("row 1:", screen);
@@ -112,7 +105,7 @@ namespace CyriVan.Tests
 		public void DeviceViewShowsTheDeviceAndItsMarker ()
 		{
 			using var app = new App ();
-			LogIn (app);
+			app.LogIn ();
 			var screen = app.Do ("pick DeviceList 2");
 			Assert.StartsWith ("[DeviceViewActivity] Dog Collar", screen);
 			Assert.Contains ("ImageView #detailsstatus image=on", screen);
@@ -132,7 +125,7 @@ namespace CyriVan.Tests
 		public void ViewAllShowsEveryDeviceWithAFittedZoom ()
 		{
 			using var app = new App ();
-			LogIn (app);
+			app.LogIn ();
 			var screen = app.Do ("click imageView6");
 			Assert.StartsWith ("[DeviceViewActivity] All Devices", screen);
 			foreach (var name in new[] { "Delivery Van\" 51.2471,1.1382", "Site Generator\" 51.1279,1.3134", "Dog Collar\" 51.2812,1.0623", "Trailer\" 51.2785,1.0791" })
@@ -144,7 +137,7 @@ namespace CyriVan.Tests
 		public void MenuSwitchesTheLayerAndFollowing ()
 		{
 			using var app = new App ();
-			LogIn (app);
+			app.LogIn ();
 			app.Do ("pick DeviceList 0", "click menu");
 			Assert.Contains ("map layer=GoogleMapsAerial", app.Do ("click menu1"));
 			Assert.Contains ("map layer=OpenStreetMapRoad", app.Do ("click menu1"));
@@ -156,7 +149,7 @@ namespace CyriVan.Tests
 		public void ArmingAnArmableDeviceFlipsItOnThePortal ()
 		{
 			using var app = new App ();
-			LogIn (app);
+			app.LogIn ();
 			app.Do ("pick DeviceList 0");
 			Assert.Equal ("ImageView #armdevimg image=armbtn", Line (app.Do ("click icon_arm"), "armdevimg").Trim ());
 			Assert.Contains ("dialog \"ARMED\"", app.Do ("click armdevimg"));
@@ -167,7 +160,7 @@ namespace CyriVan.Tests
 		public void ListRowsShowEachRecordsStatusBatteryGpsAndDate ()
 		{
 			using var app = new App ();
-			var screen = LogIn (app);
+			var screen = app.LogIn ();
 			Assert.Contains ("Delivery Van | [moving] | Moving - 30 mph | A257 near Wingham Kent | 17/03/2025 09:41:05 | [batterygreen] | 76% | GPS Lost", screen);
 			Assert.Contains ("Site Generator | [off] | Device Off - 0 mph | Dover Docks Kent | Stop tracking | 16/03/2025 22:10:44 | [onchg] | 15% | GPS Lost", screen);
 			Assert.Contains ("Dog Collar | [on] | Device On - 6 km/h | Bingley Island Canterbury | 03/17/2025 10:02:30 | [batteryyellow] | 38% | GPS 80%", screen);
@@ -178,7 +171,7 @@ namespace CyriVan.Tests
 		public void RecordsDateFormatAndUnitsReachTheSettings ()
 		{
 			using var app = new App ();
-			LogIn (app);
+			app.LogIn ();
 			var screen = app.Do ("pick DeviceList 2", "click menu", "click menu5");
 			Assert.Contains ("CheckBox #datemm \"MM/DD/YYYY\" [x]", screen);
 			Assert.Contains ("CheckBox #distkm \"Kilometers\" [x]", screen);
@@ -188,7 +181,7 @@ namespace CyriVan.Tests
 		public void RecordsCommandsReachTheCommandsScreen ()
 		{
 			using var app = new App ();
-			LogIn (app);
+			app.LogIn ();
 			var screen = app.Do ("pick DeviceList 1", "click menu", "click menu4");
 			Assert.Contains ("row 0: [sms] | Locate now", screen);
 			Assert.Contains ("row 1: [sms] | Stop tracking", screen);
@@ -199,7 +192,7 @@ namespace CyriVan.Tests
 		public void ListRefreshShowsWhatThePortalNowHolds ()
 		{
 			using var app = new App ();
-			LogIn (app);
+			app.LogIn ();
 			Assert.Equal ("SMSSENT", app.Ask ("action=command&acct=demo&pass=van123&device=1004&commandinseconds=1"));
 			string screen = null;
 			for (int i = 0; i < 20 && !(screen ?? "").Contains ("Trailer | [off] | Sleeping - 0 mph | Depot Wincheap Canterbury | Locate now"); i++) {
@@ -213,7 +206,7 @@ namespace CyriVan.Tests
 		public void SearchIgnoresCaseAndEmptyShowsAll ()
 		{
 			using var app = new App ();
-			LogIn (app);
+			app.LogIn ();
 			var screen = app.Do ("type editText1 gEN");
 			Assert.Contains ("row 0: [n9999] | Site Generator |", screen);
 			Assert.DoesNotContain ("row 1:", screen);

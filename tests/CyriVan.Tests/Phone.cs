@@ -17,6 +17,7 @@ namespace CyriVan.Tests
 		readonly Process server;
 		public readonly string Url;
 		public readonly global::Device.Phone Phone;
+		readonly string data;
 		public string Screen;
 
 		public App (bool portal = true)
@@ -30,7 +31,7 @@ namespace CyriVan.Tests
 			}
 			HttpClient.DefaultProxy = new WebProxy (Url);
 			WebRequest.DefaultWebProxy = new WebProxy (Url);
-			var data = Path.Combine (Path.GetTempPath (), "cyrivan-tests-" + Guid.NewGuid ().ToString ("N"));
+			data = Path.Combine (Path.GetTempPath (), "cyrivan-tests-" + Guid.NewGuid ().ToString ("N"));
 			Phone = new global::Device.Phone (data);
 			Screen = Phone.Start ();
 		}
@@ -54,6 +55,10 @@ namespace CyriVan.Tests
 		public void Dispose ()
 		{
 			server?.Kill ();
+			try {
+				Directory.Delete (data, true);
+			} catch (IOException) {
+			}
 		}
 	}
 }

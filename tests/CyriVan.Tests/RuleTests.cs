@@ -36,7 +36,7 @@ namespace CyriVan.Tests
 		{
 			var history = new HistoryActivity ();
 			string [] points = { "N", "NE", "E", "SE", "S", "SW", "W", "NW" };
-			Assert.Empty (Enumerable.Range (0, 360).Where (h => history.GetHeading (h) != points [(int) Math.Round (h / 45.0) % 8]));
+			Assert.DoesNotContain (Enumerable.Range (0, 360), h => history.GetHeading (h) != points [(int) Math.Round (h / 45.0) % 8]);
 		}
 
 		[Fact]
@@ -67,7 +67,7 @@ namespace CyriVan.Tests
 			using var app = Open (0, "menu5");
 			const string refused = "dialog \"Contacts\": Unable to save contacts";
 			Assert.Contains (refused, app.Do ("type contact1 07700900123", "click savebtn"));
-			Assert.Contains (refused, app.Do ("ok", "type contact1 ops@example.com", "type contact2 +4477009", "click savebtn"));
+			Assert.Contains (refused, app.Do ("ok", "type contact1 ops@example.com", "type contact2 +447700900", "click savebtn"));
 			Assert.Contains (refused, app.Do ("ok", "type contact2 +447700900999", "type contact3 447700900456", "click savebtn"));
 			Assert.Contains ("please try again - AA2", app.Do ("ok", "type contact3 +447700900456", "type lowbattnum ten", "click savebtn"));
 			Assert.StartsWith ("+447700900123:", Record (app, "1001") [20]);

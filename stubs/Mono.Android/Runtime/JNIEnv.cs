@@ -305,12 +305,6 @@ namespace Android.Runtime
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => HandleTable.Add (Call (jobject, jmethod, parms));
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, null);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms);
-		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) => (sbyte) Call (jobject, jmethod, null);
-		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (sbyte) Call (jobject, jmethod, parms);
-		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod) => (char) Call (jobject, jmethod, null);
-		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (char) Call (jobject, jmethod, parms);
-		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod) => (short) Call (jobject, jmethod, null);
-		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (short) Call (jobject, jmethod, parms);
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Call (jobject, jmethod, null);
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms);
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => (long) Call (jobject, jmethod, null);
@@ -329,12 +323,6 @@ namespace Android.Runtime
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => HandleTable.Add (Call (jobject, jmethod, parms));
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (bool) Call (jobject, jmethod, null);
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms);
-		public static sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (sbyte) Call (jobject, jmethod, null);
-		public static sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (sbyte) Call (jobject, jmethod, parms);
-		public static char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (char) Call (jobject, jmethod, null);
-		public static char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (char) Call (jobject, jmethod, parms);
-		public static short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (short) Call (jobject, jmethod, null);
-		public static short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (short) Call (jobject, jmethod, parms);
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (int) Call (jobject, jmethod, null);
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms);
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (long) Call (jobject, jmethod, null);
@@ -352,16 +340,8 @@ namespace Android.Runtime
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => HandleTable.Add (CallStatic (jmethod, parms));
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) => (bool) CallStatic (jmethod, null);
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) CallStatic (jmethod, parms);
-		public static sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod) => (sbyte) CallStatic (jmethod, null);
-		public static sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (sbyte) CallStatic (jmethod, parms);
-		public static char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod) => (char) CallStatic (jmethod, null);
-		public static char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (char) CallStatic (jmethod, parms);
-		public static short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod) => (short) CallStatic (jmethod, null);
-		public static short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (short) CallStatic (jmethod, parms);
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) => (int) CallStatic (jmethod, null);
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (int) CallStatic (jmethod, parms);
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) => (long) CallStatic (jmethod, null);
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (long) CallStatic (jmethod, parms);
 		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod) => (float) CallStatic (jmethod, null);
 		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (float) CallStatic (jmethod, parms);
 		public static double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod) => (double) CallStatic (jmethod, null);
@@ -381,9 +361,6 @@ namespace Android.Runtime
 
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => HandleTable.Add (GetFieldValue (jobject, jfieldID));
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => (bool) GetFieldValue (jobject, jfieldID);
-		public static sbyte GetByteField (IntPtr jobject, IntPtr jfieldID) => (sbyte) GetFieldValue (jobject, jfieldID);
-		public static char GetCharField (IntPtr jobject, IntPtr jfieldID) => (char) GetFieldValue (jobject, jfieldID);
-		public static short GetShortField (IntPtr jobject, IntPtr jfieldID) => (short) GetFieldValue (jobject, jfieldID);
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => (int) GetFieldValue (jobject, jfieldID);
 		public static long GetLongField (IntPtr jobject, IntPtr jfieldID) => (long) GetFieldValue (jobject, jfieldID);
 		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) => (float) GetFieldValue (jobject, jfieldID);
@@ -400,14 +377,7 @@ namespace Android.Runtime
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) => SetFieldValue (Target (jobject), jfieldID, val);
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => HandleTable.Add (GetStaticFieldValue (jfieldID));
-		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) => (bool) GetStaticFieldValue (jfieldID);
-		public static sbyte GetStaticByteField (IntPtr jclass, IntPtr jfieldID) => (sbyte) GetStaticFieldValue (jfieldID);
-		public static char GetStaticCharField (IntPtr jclass, IntPtr jfieldID) => (char) GetStaticFieldValue (jfieldID);
-		public static short GetStaticShortField (IntPtr jclass, IntPtr jfieldID) => (short) GetStaticFieldValue (jfieldID);
 		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => (int) GetStaticFieldValue (jfieldID);
-		public static long GetStaticLongField (IntPtr jclass, IntPtr jfieldID) => (long) GetStaticFieldValue (jfieldID);
-		public static float GetStaticFloatField (IntPtr jclass, IntPtr jfieldID) => (float) GetStaticFieldValue (jfieldID);
-		public static double GetStaticDoubleField (IntPtr jclass, IntPtr jfieldID) => (double) GetStaticFieldValue (jfieldID);
 
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) => SetFieldValue (null, jfieldID, HandleTable.Get (val));
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) => SetFieldValue (null, jfieldID, val);
