@@ -744,7 +744,6 @@ namespace CyriVan
             try
             {
                 CyriVan.EditFenceID = -1;
-                DownLoadFences();
                 SetupScreenViewFences();
                 Reset();
             }
