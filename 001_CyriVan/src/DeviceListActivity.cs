@@ -314,6 +314,7 @@ namespace CyriVan
                         {
                             obj.Units = 1;
                         }
+                        obj.TimeZone = Double.Parse(devicesplit[18],cultENGb.NumberFormat);
 
                         obj.BatteryLevel = 0;
                         try

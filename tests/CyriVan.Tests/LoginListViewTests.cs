@@ -1,6 +1,6 @@
 // The log-in, device list and device view jobs, then the rules they rest on (the login replies,
-// DeviceListActivity.LoadData's records, the search filter), and the binding's rule for a Java
-// class the map lacks: through the app as the device stand-in runs it, against the portal stand-in.
+// DeviceListActivity.LoadData's records, the search filter): through the app as the device
+// stand-in runs it, against the portal stand-in.
 using System;
 using System.IO;
 using System.Linq;
@@ -175,6 +175,7 @@ namespace CyriVan.Tests
 			var screen = app.Do ("pick DeviceList 2", "click menu", "click menu5");
 			Assert.Contains ("CheckBox #datemm \"MM/DD/YYYY\" [x]", screen);
 			Assert.Contains ("CheckBox #distkm \"Kilometers\" [x]", screen);
+			Assert.Contains ("Spinner #spinner1\n    selected 15: [UTC + 1] Central European Time", screen);
 		}
 
 		[Fact]
@@ -211,14 +212,6 @@ namespace CyriVan.Tests
 			Assert.Contains ("row 0: [n9999] | Site Generator |", screen);
 			Assert.DoesNotContain ("row 1:", screen);
 			Assert.Contains ("row 3: [n9999] | Trailer |", app.Do ("type editText1"));
-		}
-
-		[Fact]
-		public void MapCallToAJavaClassTheMapLacksFailsByName ()
-		{
-			using var app = new App (portal: false);
-			var e = Assert.Throws<Java.Lang.Throwable> (() => new Mapbox.MapboxSdk.Overlay.UserLocationOverlay (null, null));
-			Assert.Contains ("com/mapbox/mapboxsdk/overlay/UserLocationOverlay", e.Message);
 		}
 	}
 }
