@@ -202,7 +202,7 @@ namespace CyriVan
 			//Check telephone numbers entered
 			if(phonenumbervalid()==true)
 			{
-				string uri = "http://api.fleetportal.example/ObleviaAPI/GOTEKAPI.ASPX?action=iPhoneUpdate&acct=" + CyriVan.Account+ "&pass=" + CyriVan.Password + "&device=" + CyriVan.devices[CyriVan.SelectedListID].DBID + "&name=" + newname + "&alertcont=" + newcontact1 + newcontact2 + newcontact3 + "&lowbattpercent=" + newlowbatt + "&culture="+culture+"&units="+newunits+"&timezone=" + newgmt + "&dst=" + newdst + "&lang=" + langlevel; 
+				string uri = "http://api.fleetportal.example/ObleviaAPI/GOTEKAPI.ASPX?action=iPhoneUpdate&acct=" + global::System.Uri.EscapeDataString(CyriVan.Account)+ "&pass=" + global::System.Uri.EscapeDataString(CyriVan.Password) + "&device=" + CyriVan.devices[CyriVan.SelectedListID].DBID + "&name=" + global::System.Uri.EscapeDataString(newname) + "&alertcont=" + global::System.Uri.EscapeDataString(newcontact1 + newcontact2 + newcontact3) + "&lowbattpercent=" + newlowbatt + "&culture="+culture+"&units="+newunits+"&timezone=" + newgmt + "&dst=" + newdst + "&lang=" + langlevel; 
 				uri = uri.Replace("+",Java.Net.URLEncoder.Encode("+", "utf-8"));
 				string	Data = "";
 				 ProgressDialog progress = ProgressDialog.Show (this, "Please wait...", "Saving...", true);

@@ -61,6 +61,8 @@ namespace CyriVan.Tests
 			Assert.Contains ("dialog \"Sucess\": Device Updated", app.Do ("click savebtn"));
 			var record = Record (app, "1003");
 			Assert.Equal (new [] { "EUROPE", "MILES", "1" }, new [] { record [16], record [17], record [21] });
+			Assert.Contains ("Device Updated", app.Do ("ok", "type devname Dog & Lead", "click savebtn"));
+			Assert.Equal ("Dog & Lead", Record (app, "1003") [2]);
 		}
 	}
 }
