@@ -188,7 +188,7 @@ namespace CyriVan
                     CyriVan.SessionID = LoadPreferences("SessionID");
                 }
 
-                WebRequest request = WebRequest.Create("http://www.devicehub.example/ObleviaAPI/GOTEKAPI.ASPX?action=iPhoneGetUpdates&acct=" + CyriVan.Account + "&pass=" + CyriVan.Password + "&session_id=" + CyriVan.SessionID.Replace("\"", "").Replace("\\",""));
+                WebRequest request = WebRequest.Create("http://www.devicehub.example/ObleviaAPI/GOTEKAPI.ASPX?action=iPhoneGetUpdates&acct=" + System.Uri.EscapeDataString(CyriVan.Account) + "&pass=" + System.Uri.EscapeDataString(CyriVan.Password) + "&session_id=" + CyriVan.SessionID.Replace("\"", "").Replace("\\",""));
 
                 request.Method = "POST";
                 request.ContentType = "text/xml";
@@ -196,15 +196,19 @@ namespace CyriVan
                 writer.WriteLine("");
                 writer.Close();
 
+                string data;
                 // Get the response.
-                WebResponse response = request.GetResponse();
-
-                // Get the stream containing content returned by the server.
-                Stream dataStream = response.GetResponseStream();
-                // Open the stream using a StreamReader for easy access.
-                StreamReader reader = new StreamReader(dataStream, Encoding.UTF8);
-                // Read the content.
-                string data = reader.ReadToEnd().ToString().Replace("\"","").Replace("\\","");
+                using (WebResponse response = request.GetResponse())
+                {
+                    // Get the stream containing content returned by the server.
+                    using (Stream dataStream = response.GetResponseStream())
+                    // Open the stream using a StreamReader for easy access.
+                    using (StreamReader reader = new StreamReader(dataStream, Encoding.UTF8))
+                    {
+                        // Read the content.
+                        data = reader.ReadToEnd().ToString().Replace("\"","").Replace("\\","");
+                    }
+                }
 
                 string[] datasplit = data.Split(pipesplit);
 

@@ -204,6 +204,16 @@ namespace CyriVan.Tests
 		}
 
 		[Fact]
+		public void ListRefreshGoesOnForAPasswordWithAPlus ()
+		{
+			using var app = new App ();
+			app.Do ("type TxtAccount yard", "click ButtonLogin", "type TxtPassword van+yard", "click ButtonLogin");
+			Assert.Equal ("SMSSENT", app.Ask ("action=command&acct=yard&pass=van%2Byard&device=3001&commandinseconds=1"));
+			Thread.Sleep (4500);
+			Assert.Contains ("Forklift | [on] | Device On - 0 mph | Yard Canterbury | Locate now", app.Do ("wait"));
+		}
+
+		[Fact]
 		public void SearchIgnoresCaseAndEmptyShowsAll ()
 		{
 			using var app = new App ();
