@@ -394,9 +394,28 @@ namespace CyriVan
         }
         
         #region LoadDeviceDetails
+        protected override void OnPause()
+        {
+            base.OnPause();
+            if (mapcheck != null) mapcheck.Stop();
+        }
+
+        protected override void OnDestroy()
+        {
+            if (mapcheck != null)
+            {
+                mapcheck.Stop();
+                mapcheck.Elapsed -= mapcheck_Elapsed;
+                mapcheck.Dispose();
+                mapcheck = null;
+            }
+            base.OnDestroy();
+        }
+
         protected override void OnResume()
         {
             base.OnResume();
+            if (mapcheck != null) mapcheck.Start();
             
             
         }

@@ -1,6 +1,6 @@
 // Stand-in for android.app.Activity: one screen of the app. The host (Host) creates it for an
-// intent, calls OnCreate and OnResume, shows its content view and its dialogs, and takes it off
-// the back stack on Finish.
+// intent, calls OnCreate and OnResume, shows its content view and its dialogs, calls OnPause when
+// another screen covers it or it leaves, and takes it off the back stack on Finish (OnDestroy).
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -43,6 +43,14 @@ namespace Android.App
 		}
 
 		protected virtual void OnResume ()
+		{
+		}
+
+		protected virtual void OnPause ()
+		{
+		}
+
+		protected virtual void OnDestroy ()
 		{
 		}
 
@@ -104,6 +112,16 @@ namespace Android.App
 		internal void PerformResume ()
 		{
 			OnResume ();
+		}
+
+		internal void PerformPause ()
+		{
+			OnPause ();
+		}
+
+		internal void PerformDestroy ()
+		{
+			OnDestroy ();
 		}
 
 		string Label ()

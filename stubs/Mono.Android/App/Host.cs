@@ -138,21 +138,30 @@ namespace Android.App
 		{
 			var activity = (Activity) Activator.CreateInstance (intent.Component);
 			activity.Intent = intent;
+			if (Stack.Count > 0)
+				Stack [^1].PerformPause ();
 			Stack.Add (activity);
 			activity.PerformCreate ();
 			activity.PerformResume ();
 		}
 
-		/// <summary>finish: the activity leaves the stack; the one under it comes back and resumes.</summary>
+		/// <summary>
+		/// finish: the activity pauses if on screen and leaves the stack; the one under it comes back
+		/// and resumes; then the finished one is destroyed.
+		/// </summary>
 		internal static void Finish (Activity activity)
 		{
 			Post (() => {
 				int i = Stack.IndexOf (activity);
 				if (i < 0)
 					return;
+				bool top = i == Stack.Count - 1;
+				if (top)
+					activity.PerformPause ();
 				Stack.RemoveAt (i);
-				if (i == Stack.Count && Stack.Count > 0)
+				if (top && Stack.Count > 0)
 					Stack [^1].PerformResume ();
+				activity.PerformDestroy ();
 			});
 		}
 
