@@ -188,7 +188,7 @@ namespace CyriVan
 
 
 
-				Organise (toggle1.Checked);
+				RunOnUiThread (() => Organise (toggle1.Checked));
 
 
 
