@@ -60,7 +60,7 @@ namespace CyriVan
 				ProgressDialog progress = ProgressDialog.Show (this, "Please wait...", "Sending...", true);
 				new Thread (new ThreadStart (delegate
 				{
-					string uri = "http://api.fleetportal.example/ObleviaAPI/GOTEKAPI.ASPX?action=command&acct=" + username + "&pass=" + password + "&device=" + deviceid + "&commandinseconds=" + commandID; 
+					string uri = "http://api.fleetportal.example/ObleviaAPI/GOTEKAPI.ASPX?action=command&acct=" + Uri.EscapeDataString(username) + "&pass=" + Uri.EscapeDataString(password) + "&device=" + deviceid + "&commandinseconds=" + commandID; 
 					Task<string> task = AsyncSendData(uri);
 					task.Wait ();
 

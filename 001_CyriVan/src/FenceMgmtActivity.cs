@@ -229,7 +229,7 @@ namespace CyriVan
 
             global::System.Threading.Thread thread = new global::System.Threading.Thread(() =>
             {
-                var req = "http://www.tracking-panel.example/ObleviaAPI/GOTEKAPI.ASPX?action=DelFence&acct=" + username + "&pass=" + password + "&IDX=" + IDX + "&type="+type;
+                var req = "http://www.tracking-panel.example/ObleviaAPI/GOTEKAPI.ASPX?action=DelFence&acct=" + global::System.Uri.EscapeDataString(username) + "&pass=" + global::System.Uri.EscapeDataString(password) + "&IDX=" + IDX + "&type="+type;
                 Task<string> getr = AsyncSendData(req);
                 getr.Wait();
                 Data = getr.Result;
@@ -579,7 +579,7 @@ namespace CyriVan
             try
             {
                 HttpClient hc = new HttpClient();
-                string sResponse = await hc.GetStringAsync("http://www.tracking-panel.example/ObleviaAPI/GOTEKAPI.ASPX?action=getFences&acct=" + Account + "&pass=" + Password);
+                string sResponse = await hc.GetStringAsync("http://www.tracking-panel.example/ObleviaAPI/GOTEKAPI.ASPX?action=getFences&acct=" + global::System.Uri.EscapeDataString(Account) + "&pass=" + global::System.Uri.EscapeDataString(Password));
 
                 return sResponse.Replace("\"", "").Replace("\\", "");
             }
