@@ -467,7 +467,7 @@ namespace Mapbox.MapboxSdk.Overlay {
 		{
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.mapboxsdk.overlay']/class[@name='ClusterMarker']/interface[@name='ClusterMarker.OnDrawClusterListener']/method[@name='drawCluster' and count(parameter)=1 and parameter[1][@type='com.mapbox.mapboxsdk.overlay.ClusterMarker']]"
-			[Register ("drawCluster", "(Lcom/mapbox/mapboxsdk/overlay/ClusterMarker;)Landroid/graphics/drawable/Drawable;", "GetDrawCluster_Lcom_mapbox_mapboxsdk_overlay_ClusterMarker_Handler:Mapbox.MapboxSdk.Overlay.ClusterMarker/IOnDrawClusterListenerInvoker, PrivoRa")]
+			[Register ("drawCluster", "(Lcom/mapbox/mapboxsdk/overlay/ClusterMarker;)Landroid/graphics/drawable/Drawable;", "GetDrawCluster_Lcom_mapbox_mapboxsdk_overlay_ClusterMarker_Handler:Mapbox.MapboxSdk.Overlay.ClusterMarker/IOnDrawClusterListenerInvoker, MapboxAndroidSdk")]
 			global::Android.Graphics.Drawables.Drawable DrawCluster (global::Mapbox.MapboxSdk.Overlay.ClusterMarker cluster);
 
 		}

@@ -5,7 +5,7 @@ namespace Mapbox.MapboxSdk.Views.SafeCanvas
 	public interface ISafeCanvasUnsafeCanvasHandler : global::Android.Runtime.IJavaObject, global::System.IDisposable
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.mapboxsdk.views.safecanvas']/interface[@name='ISafeCanvas.UnsafeCanvasHandler']/method[@name='onUnsafeCanvas' and count(parameter)=1 and parameter[1][@type='android.graphics.Canvas']]"
-		[global::Android.Runtime.Register ("onUnsafeCanvas", "(Landroid/graphics/Canvas;)V", "GetOnUnsafeCanvas_Landroid_graphics_Canvas_Handler:Mapbox.MapboxSdk.Views.SafeCanvas.ISafeCanvasUnsafeCanvasHandlerInvoker, PrivoRa")]
+		[global::Android.Runtime.Register ("onUnsafeCanvas", "(Landroid/graphics/Canvas;)V", "GetOnUnsafeCanvas_Landroid_graphics_Canvas_Handler:Mapbox.MapboxSdk.Views.SafeCanvas.ISafeCanvasUnsafeCanvasHandlerInvoker, MapboxAndroidSdk")]
 		void OnUnsafeCanvas (global::Android.Graphics.Canvas canvas);
 
 	}

@@ -5,7 +5,7 @@ namespace Mapbox.MapboxSdk.Views.Util
 	public interface IOnMapOrientationChangeListener : global::Android.Runtime.IJavaObject, global::System.IDisposable
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.mapboxsdk.views.util']/interface[@name='OnMapOrientationChangeListener']/method[@name='onMapOrientationChange' and count(parameter)=1 and parameter[1][@type='float']]"
-		[global::Android.Runtime.Register ("onMapOrientationChange", "(F)V", "GetOnMapOrientationChange_FHandler:Mapbox.MapboxSdk.Views.Util.IOnMapOrientationChangeListenerInvoker, PrivoRa")]
+		[global::Android.Runtime.Register ("onMapOrientationChange", "(F)V", "GetOnMapOrientationChange_FHandler:Mapbox.MapboxSdk.Views.Util.IOnMapOrientationChangeListenerInvoker, MapboxAndroidSdk")]
 		void OnMapOrientationChange (float angle);
 
 	}

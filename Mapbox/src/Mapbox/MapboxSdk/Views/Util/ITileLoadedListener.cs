@@ -5,7 +5,7 @@ namespace Mapbox.MapboxSdk.Views.Util
 	public interface ITileLoadedListener : global::Android.Runtime.IJavaObject, global::System.IDisposable
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.mapboxsdk.views.util']/interface[@name='TileLoadedListener']/method[@name='onTileLoaded' and count(parameter)=1 and parameter[1][@type='com.mapbox.mapboxsdk.views.util.TileLoadedListener.CacheableBitmapDrawable']]"
-		[global::Android.Runtime.Register ("onTileLoaded", "(Luk/co/senab/bitmapcache/CacheableBitmapDrawable;)Luk/co/senab/bitmapcache/CacheableBitmapDrawable;", "GetOnTileLoaded_Luk_co_senab_bitmapcache_CacheableBitmapDrawable_Handler:Mapbox.MapboxSdk.Views.Util.ITileLoadedListenerInvoker, PrivoRa")]
+		[global::Android.Runtime.Register ("onTileLoaded", "(Luk/co/senab/bitmapcache/CacheableBitmapDrawable;)Luk/co/senab/bitmapcache/CacheableBitmapDrawable;", "GetOnTileLoaded_Luk_co_senab_bitmapcache_CacheableBitmapDrawable_Handler:Mapbox.MapboxSdk.Views.Util.ITileLoadedListenerInvoker, MapboxAndroidSdk")]
 		global::UK.CO.Senab.Bitmapcache.CacheableBitmapDrawable OnTileLoaded (global::UK.CO.Senab.Bitmapcache.CacheableBitmapDrawable pDrawable);
 
 	}

@@ -5,11 +5,11 @@ namespace Mapbox.MapboxSdk.Views.Util
 	public interface ITilesLoadedListener : global::Android.Runtime.IJavaObject, global::System.IDisposable
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.mapboxsdk.views.util']/interface[@name='TilesLoadedListener']/method[@name='onTilesLoadStarted' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("onTilesLoadStarted", "()Z", "GetOnTilesLoadStartedHandler:Mapbox.MapboxSdk.Views.Util.ITilesLoadedListenerInvoker, PrivoRa")]
+		[global::Android.Runtime.Register ("onTilesLoadStarted", "()Z", "GetOnTilesLoadStartedHandler:Mapbox.MapboxSdk.Views.Util.ITilesLoadedListenerInvoker, MapboxAndroidSdk")]
 		bool OnTilesLoadStarted ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.mapboxsdk.views.util']/interface[@name='TilesLoadedListener']/method[@name='onTilesLoaded' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("onTilesLoaded", "()Z", "GetOnTilesLoadedHandler:Mapbox.MapboxSdk.Views.Util.ITilesLoadedListenerInvoker, PrivoRa")]
+		[global::Android.Runtime.Register ("onTilesLoaded", "()Z", "GetOnTilesLoadedHandler:Mapbox.MapboxSdk.Views.Util.ITilesLoadedListenerInvoker, MapboxAndroidSdk")]
 		bool OnTilesLoaded ();
 
 	}
