@@ -360,9 +360,9 @@ namespace CyriVan
 				dstenabled.Checked = false;
 			}
 				langspinner.SetSelection(selitem.Language-1, true);
-				spinner1.SetSelection (GetTimeZoneNameFromOffset(selitem.TimeZone), true);
+				spinner1.SetSelection (GetTimeZoneIndex(selitem.TimeZone), true);
 		}
-		public int GetTimeZoneNameFromOffset(double offset)
+		public int GetTimeZoneIndex(double offset)
 		{
 			for (int i = 0; i <= CyriVan.timezones.Count - 1; i++) {
 				

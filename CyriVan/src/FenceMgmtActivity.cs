@@ -35,7 +35,7 @@ namespace CyriVan
         ImageView delfence;
         Intent saveintent;
         ImageView CancelNew, MapSwitch;
-        ArrayAdapter cityAdapter;
+        ArrayAdapter fenceNameAdapter;
         public static global::System.Globalization.CultureInfo cultENGb = new global::System.Globalization.CultureInfo("en-GB");
 
         List<NewFenceObj> fencelatlns = new List<NewFenceObj>();
@@ -594,19 +594,19 @@ namespace CyriVan
                 mapView.Clear();
                 DrawFences(CyriVan.fences);
 
-                cityAdapter = new ArrayAdapter(this, Android.Resource.Layout.SimpleSpinnerItem);
-                cityAdapter.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
+                fenceNameAdapter = new ArrayAdapter(this, Android.Resource.Layout.SimpleSpinnerItem);
+                fenceNameAdapter.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
 
-                cityAdapter.Add("Select Fence");
+                fenceNameAdapter.Add("Select Fence");
                 foreach (GeofenceObj fence in CyriVan.fences)
                 {
                     try
                     {
 
                         bool alreadyexists = false;
-                        for (int x = 0; x <= cityAdapter.Count - 1; x++)
+                        for (int x = 0; x <= fenceNameAdapter.Count - 1; x++)
                         {
-                            if (fence.Name.ToUpper() == cityAdapter.GetItem(x).ToString().ToUpper())
+                            if (fence.Name.ToUpper() == fenceNameAdapter.GetItem(x).ToString().ToUpper())
                             {
                                 alreadyexists = true;
                             }
@@ -614,12 +614,12 @@ namespace CyriVan
 
                         if (alreadyexists == false)
                         {
-                            cityAdapter.Add(fence.Name);
+                            fenceNameAdapter.Add(fence.Name);
                         }
                     }
                     catch { }
                 }
-                spinner1.Adapter = cityAdapter;
+                spinner1.Adapter = fenceNameAdapter;
             }
             catch (System.Exception) { }
 
@@ -641,12 +641,12 @@ namespace CyriVan
                         try
                         {
                             var overlay = new PathOverlay();
-                            List<LatLng> otherones = DrawACircle(fences[x].Location[0], fences[x].size);
-                            for (int y = 0; y <= otherones.Count - 1; y++)
+                            List<LatLng> circlePoints = CirclePoints(fences[x].Location[0], fences[x].size);
+                            for (int y = 0; y <= circlePoints.Count - 1; y++)
                             {
                                 try
                                 {
-                                    overlay.AddPoint(otherones[y]);
+                                    overlay.AddPoint(circlePoints[y]);
                                 }
                                 catch { }
                             }
@@ -712,7 +712,7 @@ namespace CyriVan
 
             DrawCurrentIcon();
         }
-        public List<LatLng> DrawACircle(LatLng oLoc, double dRadius)
+        public List<LatLng> CirclePoints(LatLng oLoc, double dRadius)
         {
             List<LatLng> circlepoints = new List<LatLng>();
             try

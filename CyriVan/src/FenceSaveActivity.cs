@@ -20,7 +20,7 @@ namespace CyriVan
 
 		Button save;
 		EditText fencename, contact1, contact2, contact3;
-		CheckBox inoutin, inoputout;
+		CheckBox inoutin, inoutout;
 		IList<string> data;
 
 		protected override void OnCreate (Bundle bundle)
@@ -35,7 +35,7 @@ namespace CyriVan
 			contact2 = FindViewById<EditText> (Resource.Id.textViewTXTFouffid2);
 			contact3 = FindViewById<EditText> (Resource.Id.textViewTXTFouffid3);
 			inoutin = FindViewById<CheckBox> (Resource.Id.cbIN);
-			inoputout = FindViewById<CheckBox> (Resource.Id.cbOUT);
+			inoutout = FindViewById<CheckBox> (Resource.Id.cbOUT);
 			data = (Intent.Extras.GetStringArrayList("data") != null) ? Intent.Extras.GetStringArrayList("data") : new string[0];
 
 			if (CyriVan.EditFenceID != -1) {
@@ -49,22 +49,22 @@ namespace CyriVan
 
 				if (CyriVan.fences [CyriVan.EditFenceID].inout == -1) {
 					inoutin.Checked = false;
-					inoputout.Checked = false;
+					inoutout.Checked = false;
 
 				}
 				if (CyriVan.fences [CyriVan.EditFenceID].inout == 0) {
 					inoutin.Checked = false;
-					inoputout.Checked = true;
+					inoutout.Checked = true;
 
 				}
 				if (CyriVan.fences [CyriVan.EditFenceID].inout == 1) {
 					inoutin.Checked = true;
-					inoputout.Checked = false;
+					inoutout.Checked = false;
 
 				}
 				if (CyriVan.fences [CyriVan.EditFenceID].inout == 2) {
 					inoutin.Checked = true;
-					inoputout.Checked = true;
+					inoutout.Checked = true;
 
 				}
 			}
@@ -105,13 +105,13 @@ namespace CyriVan
 			try {
 				if (phonenumbervalid ()) {
 					int inout = -1;
-					if (inoutin.Checked && inoputout.Checked) {
+					if (inoutin.Checked && inoutout.Checked) {
 						inout = 2;
 					}
-					if (!inoutin.Checked && inoputout.Checked) {
+					if (!inoutin.Checked && inoutout.Checked) {
 						inout = 0;
 					}
-					if (inoutin.Checked && !inoputout.Checked) {
+					if (inoutin.Checked && !inoutout.Checked) {
 						inout = 1;
 					}					
 					if (CyriVan.EditFenceID == -1) {
@@ -132,12 +132,12 @@ namespace CyriVan
 
 						} else {
 
-							string devicesdata = "";
+							string polygonPoints = "";
 							for (int runner = 0; runner <= data.Count - 1; runner++) {
-								devicesdata += data [runner] + "*";
+								polygonPoints += data [runner] + "*";
 							}
 
-							string fulluri = @"http://www.trackerportal.example/ObleviaAPI/GOTEKAPI.ASPX?action=AddFence&acct=" + Uri.EscapeDataString (CyriVan.Account) + "&pass=" + Uri.EscapeDataString (CyriVan.Password) + "&name=" + Uri.EscapeDataString (fencename.Text) + "&type=1&size=0&" + "alertto=" + AlertToParameter () + "&validfor=ALL&inout=" + inout + "&latlon=" + devicesdata;
+							string fulluri = @"http://www.trackerportal.example/ObleviaAPI/GOTEKAPI.ASPX?action=AddFence&acct=" + Uri.EscapeDataString (CyriVan.Account) + "&pass=" + Uri.EscapeDataString (CyriVan.Password) + "&name=" + Uri.EscapeDataString (fencename.Text) + "&type=1&size=0&" + "alertto=" + AlertToParameter () + "&validfor=ALL&inout=" + inout + "&latlon=" + polygonPoints;
 							SaveFence (fulluri);
 						}
 					} else {
@@ -252,7 +252,7 @@ namespace CyriVan
 
 			
 
-			string Replist;
+			string response;
 
 			try {
 
@@ -265,7 +265,7 @@ namespace CyriVan
 
 
 
-					Replist = results.Replace ("\"", "").Replace ("\\", "");
+					response = results.Replace ("\"", "").Replace ("\\", "");
 
 
 
@@ -278,13 +278,13 @@ namespace CyriVan
 
 
 			
-				Replist = "NOCONNECTION";
+				response = "NOCONNECTION";
 			
 
 			}
 
 
-			return Replist;
+			return response;
 
 
 

@@ -204,13 +204,13 @@ namespace CyriVan
 
 
 
-		public void Organise(bool starttop)
+		public void Organise(bool stopsOnly)
 		{
 
 			CyriVan.histdata.Clear ();
 
 			for (int runner = 0; runner <= CyriVan.histdatamain.Count-1; runner++) {
-				if (!starttop) {
+				if (!stopsOnly) {
 
 
 					CyriVan.histdata.Add (CyriVan.histdatamain [runner]);
@@ -544,54 +544,54 @@ namespace CyriVan
 
 							string StatusDesc = "";
 							StatusDesc = "Position";
-							string Weblink = "position";
+							string iconName = "position";
 							if (status == "*") {
-								Weblink = "replay" + GetHeading (System.Convert.ToInt32 (heading)).ToLower ();
+								iconName = "replay" + GetHeading (heading).ToLower ();
 								StatusDesc = "Position";
 							} else if (status == "SLEEP" || status == "IGNOFF") {
-								Weblink = "stop";
+								iconName = "stop";
 								StatusDesc = "Stop";
 							} else if (status == "WAKE" || status == "IGNON") {
-								Weblink = "start";
+								iconName = "start";
 								StatusDesc = "Start";
 							} else if (status == "SOS") {
-								Weblink = "alert";
+								iconName = "alert";
 								StatusDesc = "SOS";
 							} else if (status == "CALL") {
-								Weblink = "phone";
+								iconName = "phone";
 								StatusDesc = "Call to unit";
 							} else if (status == "MOT" || status == "MOTALT") {
-								Weblink = "mot";
+								iconName = "mot";
 								StatusDesc = "Motion Alert";
 							} else if (status == "OUTON") {
-								Weblink = "mot";
+								iconName = "mot";
 								StatusDesc = "Output ON";
 
 							} else if (status == "OUTOFF") {
 
-								Weblink = "mot";
+								iconName = "mot";
 								StatusDesc = "Output OFF";
 							} else if (status == "ONCHG") {
-								Weblink = "onchg";
+								iconName = "onchg";
 								StatusDesc = "On Charge";
 							} else if (status == "OFFCHG") {
-								Weblink = "offchg";
+								iconName = "offchg";
 								StatusDesc = "Off Charge";
 							} else if (status == "JDR") {
-								Weblink = "jamming";
+								iconName = "jamming";
 								StatusDesc = "Jamming Detected";
 							} else if (status == "PWROFF") {
-								Weblink = "off";
+								iconName = "off";
 								StatusDesc = "Power Down";
 							} else if (status == "PWRON") {
-								Weblink = "on";
+								iconName = "on";
 								StatusDesc = "Power Up";
 							}
 
 							CyriVan.histdatamain.Add(new HistoryData
                                                  {
                                                      Distance = distance,
-                                                     StatusIcon = Weblink,
+                                                     StatusIcon = iconName,
                                                      datetime = datetime,
                                                      Latitude = Latitude,
                                                      Longitude = Longitude,
@@ -635,7 +635,7 @@ namespace CyriVan
 		public void SetUpMapMarker ()
 		{
 
-			double MinLat = 999, MinLon = 999, MaxLat = 999, MaxLon = 999;
+			double MaxLat = 999, MinLon = 999, MinLat = 999, MaxLon = 999;
             
 			mapView.Clear ();
 
@@ -644,9 +644,9 @@ namespace CyriVan
 
 					mapView.AddMarker (CyriVan.historymapmarkers [runner]);
 
-					if (MinLat == 999 && MinLon == 999 && MaxLat == 999 && MaxLon == 999) {
-						MinLat = CyriVan.historymapmarkers [runner].Position.Latitude;
+					if (MaxLat == 999 && MinLon == 999 && MinLat == 999 && MaxLon == 999) {
 						MaxLat = CyriVan.historymapmarkers [runner].Position.Latitude;
+						MinLat = CyriVan.historymapmarkers [runner].Position.Latitude;
 						MinLon = CyriVan.historymapmarkers [runner].Position.Longitude;
 						MaxLon = CyriVan.historymapmarkers [runner].Position.Longitude;
 
@@ -654,11 +654,11 @@ namespace CyriVan
 
 					double locurlat = CyriVan.historymapmarkers [runner].Position.Latitude;
 					double locurlon = CyriVan.historymapmarkers [runner].Position.Longitude;
-					if (locurlat > MinLat) {
-						MinLat = locurlat;
-					}
-					if (locurlat < MaxLat) {
+					if (locurlat > MaxLat) {
 						MaxLat = locurlat;
+					}
+					if (locurlat < MinLat) {
+						MinLat = locurlat;
 					}
 					if (locurlon > MaxLon) {
 						MaxLon = locurlon;
@@ -675,8 +675,8 @@ namespace CyriVan
 				}
 			}
             
-			if (MinLat != 999 && MinLon != 999 && MaxLat != 999 && MaxLon != 999) {
-				var boundbox = new BoundingBox (MinLat, MaxLon, MaxLat, MinLon);
+			if (MaxLat != 999 && MinLon != 999 && MinLat != 999 && MaxLon != 999) {
+				var boundbox = new BoundingBox (MaxLat, MaxLon, MinLat, MinLon);
 				mapView.ZoomToBoundingBox (boundbox);
 				mapView.SetZoom (mapView.ZoomLevel - 2);
 			}

@@ -107,7 +107,7 @@ namespace CyriVan.Tests
 		public void ACircleIsDrawnAtItsRadiusInMilesAroundItsCenter ()
 		{
 			using var app = new App ();
-			var circle = new FenceMgmtActivity ().DrawACircle (new LatLng (51, 1), 1);
+			var circle = new FenceMgmtActivity ().CirclePoints (new LatLng (51, 1), 1);
 			Assert.Equal (37, circle.Count);
 			Assert.Equal (51 + 180 / Math.PI / 3956, circle [0].Latitude, 6);   // due north
 			Assert.Equal (1, circle [0].Longitude, 6);
