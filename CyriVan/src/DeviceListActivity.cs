@@ -138,11 +138,6 @@ namespace CyriVan
             Finish();
         }
 
-        public void onBackPressed()
-        {
-
-        }
-
         void datacheck_Elapsed(object sender, ElapsedEventArgs e)
         {
             try
@@ -206,7 +201,7 @@ namespace CyriVan
                     using (StreamReader reader = new StreamReader(dataStream, Encoding.UTF8))
                     {
                         // Read the content.
-                        data = reader.ReadToEnd().ToString().Replace("\"","").Replace("\\","");
+                        data = reader.ReadToEnd().Replace("\"","").Replace("\\","");
                     }
                 }
 

@@ -18,14 +18,11 @@ using System.Net.Http;
 using System.Timers;
 using System.Collections.Generic;
 
-#region Taxis
+#region Usings
 using System.Data;
 using System.Runtime;
 using System.Linq;
 using System.Reflection;
-#endregion
-
-#region Taxis
 #endregion
 
 namespace CyriVan 
@@ -182,7 +179,7 @@ namespace CyriVan
 
         void armdevimg_Click(object sender, EventArgs e)
         {try
-            {SetArm(CyriVan.Account, CyriVan.Password, CyriVan.devices[CyriVan.SelectedListID].DBID.ToString(), CyriVan.devices[CyriVan.SelectedListID].Armed.ToString());
+            {SetArm(CyriVan.Account, CyriVan.Password, CyriVan.devices[CyriVan.SelectedListID].DBID, CyriVan.devices[CyriVan.SelectedListID].Armed.ToString());
 
             }catch { }
         }

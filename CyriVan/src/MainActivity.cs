@@ -320,7 +320,7 @@ namespace CyriVan
 				var loginresponsereader = new StreamReader( loginwr.GetResponse().GetResponseStream(), System.Text.Encoding.UTF8);
 								
 			
-				var response = loginresponsereader.ReadToEnd().ToString().Replace("\"","").Replace("\\","");
+				var response = loginresponsereader.ReadToEnd().Replace("\"","").Replace("\\","");
 				FindViewById<TextView>(Resource.Id.passwordtxt).Text = response;
 
 				if (response == "AUTHFAIL")
