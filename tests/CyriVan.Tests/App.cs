@@ -40,7 +40,7 @@ namespace CyriVan.Tests
 		public string Do (params string[] commands)
 		{
 			foreach (var c in commands) {
-				Screen = Phone.Run (c);
+				Phone.Run (c);
 				Screen = Phone.Run ("wait");
 			}
 			return Screen;

@@ -16,7 +16,7 @@ namespace CyriVan.Tests
 		{
 			string screen = null;
 			foreach (var c in commands) {
-				screen = phone.Run (c);
+				phone.Run (c);
 				screen = phone.Run ("wait");
 			}
 			return screen;

@@ -13,7 +13,7 @@ namespace com.mapbox.mapboxsdk.views
 {
 	public class MapView
 	{
-		// The view's size in pixels; a host may set it.
+		// The view's size in pixels; no layout pass changes it.
 		public int Width = 480;
 		public int Height = 800;
 
