@@ -195,12 +195,19 @@ namespace CyriVan.Tests
 			using var app = new App ();
 			app.LogIn ();
 			Assert.Equal ("SMSSENT", app.Ask ("action=command&acct=demo&pass=van123&device=1004&commandinseconds=1"));
+			const string row = "Trailer | [off] | Sleeping - 0 mph | Depot Wincheap Canterbury | Locate now";
+			Assert.Contains (row, Refreshed (app, row));
+		}
+
+		// The screen once the list's 2-second refresh shows the row, or after about 6 s.
+		static string Refreshed (App app, string row)
+		{
 			string screen = null;
-			for (int i = 0; i < 20 && !(screen ?? "").Contains ("Trailer | [off] | Sleeping - 0 mph | Depot Wincheap Canterbury | Locate now"); i++) {
+			for (int i = 0; i < 20 && !(screen ?? "").Contains (row); i++) {
 				Thread.Sleep (300);
 				screen = app.Do ("wait");
 			}
-			Assert.Contains ("Trailer | [off] | Sleeping - 0 mph | Depot Wincheap Canterbury | Locate now", screen);
+			return screen;
 		}
 
 		[Fact]
@@ -209,8 +216,8 @@ namespace CyriVan.Tests
 			using var app = new App ();
 			app.Do ("type TxtAccount yard", "click ButtonLogin", "type TxtPassword van+yard", "click ButtonLogin");
 			Assert.Equal ("SMSSENT", app.Ask ("action=command&acct=yard&pass=van%2Byard&device=3001&commandinseconds=1"));
-			Thread.Sleep (4500);
-			Assert.Contains ("Forklift | [on] | Device On - 0 mph | Yard Canterbury | Locate now", app.Do ("wait"));
+			const string row = "Forklift | [on] | Device On - 0 mph | Yard Canterbury | Locate now";
+			Assert.Contains (row, Refreshed (app, row));
 		}
 
 		[Fact]
