@@ -616,6 +616,10 @@ namespace CyriVan
                         {
                             fenceNameAdapter.Add(fence.Name);
                         }
+                        else
+                        {
+                            fenceNameAdapter.Add(fence.Name + " (" + fence.IDX + ")");
+                        }
                     }
                     catch { }
                 }

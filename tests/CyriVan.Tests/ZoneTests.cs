@@ -98,9 +98,14 @@ namespace CyriVan.Tests
 			using var app = OpenZones ();
 			app.Do ("pick scheduleSpinner 1", "click delete");
 			Assert.Contains ("Delete Fence Depot?", app.Screen);
+			app.Ask ("action=AddFence&acct=demo&pass=van123&name=Select%20Fence&type=0&size=1&alertto=//&validfor=ALL&inout=2&latlon=51.3,1.1");
 			app.Do ("ok");
 			Assert.Null (Fence (app, "Depot"));
-			Assert.Contains ("choices: 0 Select Fence | 1 Harbour", app.Do ("ok"));
+			// A fence whose name a row already shows keeps a row of its own at its place in the list.
+			Assert.Contains ("choices: 0 Select Fence | 1 Harbour | 2 Select Fence (3)", app.Do ("ok"));
+			app.Do ("pick scheduleSpinner 2", "click delete", "ok", "ok");
+			Assert.Null (Fence (app, "Select Fence"));
+			Assert.NotNull (Fence (app, "Harbour"));
 		}
 
 		[Fact]
